@@ -56,6 +56,7 @@ namespace Temp_Taskbar
         private void btnDefaults_Click(object Object, System.EventArgs Event)
         {
             Settings.Defaults();
+            LoadGUI();
         }
         private void trkCritical_Scroll(object Object, System.EventArgs Event)
         {
