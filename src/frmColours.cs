@@ -26,7 +26,6 @@ namespace Temp_Taskbar
         private void frmColours_FormClosed(object Object, FormClosedEventArgs Event)
         {
             // The buttons hold the colours picked; the Options dialog's Save writes them.
-            
             Settings.clrNormal = btnNormal.BackColor;
             Settings.clrWarning = btnWarning.BackColor;
             Settings.clrCritical = btnCritical.BackColor;

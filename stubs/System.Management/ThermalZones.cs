@@ -22,7 +22,7 @@ namespace System.Management
             if (file != null && File.Exists(file))
                 foreach (string line in File.ReadAllLines(file))
                     if (line.Trim() != "")
-                        zones.objects.Add(new ManagementObject(uint.Parse(line.Trim())));
+                        zones.objects.Add(new ManagementObject(uint.Parse(line)));
             return zones;
         }
     }
