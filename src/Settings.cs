@@ -111,8 +111,8 @@ namespace Temp_Taskbar
         {
             try
             {
-                WebClient client = new WebClient();
-                client.DownloadFile("http://updates.example/temptaskversion.zip", Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "/ramcpuversion.txt");
+                using (WebClient client = new WebClient())
+                    client.DownloadFile("http://updates.example/temptaskversion.zip", Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "/ramcpuversion.txt");
 
                 Version newVersion = new Version(File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "/ramcpuversion.txt"));
                 Version thisVersion = new Version(Application.ProductVersion);

@@ -12,7 +12,8 @@ namespace Temp_Taskbar
         }
         private void btnColours_Click(object Object, EventArgs Event)
         {
-            new frmColours().ShowDialog();
+            using (frmColours colours = new frmColours())
+                colours.ShowDialog();
         }
         private void btnSave_Click(object Object, EventArgs Event)
         {
