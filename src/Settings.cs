@@ -69,9 +69,9 @@ namespace Temp_Taskbar
             // MaxVal.
             MaxVal = (int)regkey.GetValue("MaxVal", 80);
             // Any stored value other than 1 reads as false.
-            int use10bit = (int)regkey.GetValue("Left2Right", 0);
+            int left2Right = (int)regkey.GetValue("Left2Right", 0);
 
-            if(use10bit == 1)
+            if(left2Right == 1)
             {
                 L2R = true;
             }
