@@ -10,20 +10,20 @@ namespace Temp_Taskbar
         {
             InitializeComponent();
         }
-        private void frmColours_Load(object Object, EventArgs Event)
+        private void frmColours_Load(object sender, EventArgs e)
         {
             btnNormal.BackColor = Settings.clrNormal;
             btnWarning.BackColor = Settings.clrWarning;
             btnCritical.BackColor = Settings.clrCritical;
         }
-        private void btnColour_Click(object Object, EventArgs Event)
+        private void btnColour_Click(object sender, EventArgs e)
         {
-            Button btn = (Button)Object;
+            Button btn = (Button)sender;
             dlgColour.Color = btn.BackColor;
             if (dlgColour.ShowDialog() == DialogResult.OK)
                 btn.BackColor = dlgColour.Color;
         }
-        private void frmColours_FormClosed(object Object, FormClosedEventArgs Event)
+        private void frmColours_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The buttons hold the colours picked; the Options dialog's Save writes them.
             Settings.clrNormal = btnNormal.BackColor;

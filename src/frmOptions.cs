@@ -10,12 +10,12 @@ namespace Temp_Taskbar
         {
             InitializeComponent();
         }
-        private void btnColours_Click(object Object, EventArgs Event)
+        private void btnColours_Click(object sender, EventArgs e)
         {
             using (frmColours colours = new frmColours())
                 colours.ShowDialog();
         }
-        private void btnSave_Click(object Object, EventArgs Event)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             Settings.pctWarning = trkWarning.Value;
             Settings.pctCritical = trkCritical.Value;
@@ -50,20 +50,20 @@ namespace Temp_Taskbar
             chkL2R.Checked = Settings.L2R;
             chkShowOptions.Checked = Settings.ShowOptions;
         }
-        private void frmOptions_Load(object Object, System.EventArgs Event)
+        private void frmOptions_Load(object sender, System.EventArgs e)
         {
             LoadGUI();
         }
-        private void btnDefaults_Click(object Object, System.EventArgs Event)
+        private void btnDefaults_Click(object sender, System.EventArgs e)
         {
             Settings.Defaults();
             LoadGUI();
         }
-        private void trkCritical_Scroll(object Object, System.EventArgs Event)
+        private void trkCritical_Scroll(object sender, System.EventArgs e)
         {
             pctCritical.Text = trkCritical.Value.ToString() + " C";
         }
-        private void trkWarning_Scroll(object Object, System.EventArgs Event)
+        private void trkWarning_Scroll(object sender, System.EventArgs e)
         {
             pctWarning.Text = trkWarning.Value.ToString() + " C"; 
         }

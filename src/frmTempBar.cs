@@ -11,13 +11,13 @@ namespace Temp_Taskbar
         {
             InitializeComponent();
         }
-        private void frmTempBar_Load(object Object, EventArgs Event)
+        private void frmTempBar_Load(object sender, EventArgs e)
         {
             // A thin strip along the bottom edge of the primary screen's working area.
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
             this.Bounds = new Rectangle(area.Left, area.Bottom - this.Height, area.Width, this.Height);
         }
-        private void tmrTemp_Tick(object Object, EventArgs Event)
+        private void tmrTemp_Tick(object sender, EventArgs e)
         {
             // CurrentTemperature is in tenths of kelvin; the hottest zone counts, and with no
             // zone the bar stays empty.
@@ -34,11 +34,11 @@ namespace Temp_Taskbar
             else
                 pnlTemp.BackColor = Settings.clrNormal;
         }
-        private void mnuOptions_Click(object Object, EventArgs Event)
+        private void mnuOptions_Click(object sender, EventArgs e)
         {
             new frmOptions().Show();
         }
-        private void mnuExit_Click(object Object, EventArgs Event)
+        private void mnuExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
